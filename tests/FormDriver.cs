@@ -140,21 +140,24 @@ namespace Mslideshow
             return (PictureBox)Find("PicBox" + n);
         }
 
-        /// <summary>
-        /// Pumps messages until the title shows another picture and returns its path, or null when
-        /// none comes within the given time.
-        /// </summary>
-        public string Next(double seconds = 10)
+        /// <summary>Pumps messages until done, or false when the given time runs out first.</summary>
+        public bool Until(Func<bool> done, double seconds = 10)
         {
-            string before = Form.Text;
             Stopwatch watch = Stopwatch.StartNew();
-            while (Form.Text == before && watch.Elapsed.TotalSeconds < seconds)
+            while (!done() && watch.Elapsed.TotalSeconds < seconds)
             {
                 Application.DoEvents();
                 System.Threading.Thread.Sleep(5);
             }
 
-            return Form.Text == before ? null : Form.Text.Substring("Mslideshow:".Length);
+            return done();
+        }
+
+        /// <summary>The path of the next picture the title shows, or null when none comes in time.</summary>
+        public string Next(double seconds = 10)
+        {
+            string before = Form.Text;
+            return Until(() => Form.Text != before, seconds) ? Form.Text.Substring("Mslideshow:".Length) : null;
         }
 
         /// <summary>Plays the list again from its start at 0.2 s a picture; returns one round, sorted.</summary>

@@ -117,7 +117,7 @@ namespace Mslideshow
                 Assert.Equal("Mslideshowについて", d.Caption);
 
                 d.Click("MenuFileClose");
-                Assert.True(d.Form.IsDisposed);
+                Assert.True(d.Until(() => d.Form.IsDisposed));
             }
         }
 
