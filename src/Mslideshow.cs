@@ -264,8 +264,19 @@ namespace Mslideshow
                     SavePath(fPath);
                     DirectoryInfo di = new DirectoryInfo(fPath);
                     // AllDirectories includes pictures from every subfolder, listed in the order
-                    // the file system returns them.
-                    System.IO.FileInfo[] files = di.GetFiles("*.*", System.IO.SearchOption.AllDirectories);
+                    // the file system returns them. A subfolder that cannot be read stops the
+                    // listing with a message, and the list stays as it was.
+                    System.IO.FileInfo[] files;
+                    try
+                    {
+                        files = di.GetFiles("*.*", System.IO.SearchOption.AllDirectories);
+                    }
+                    catch (UnauthorizedAccessException ex)
+                    {
+                        MessageBox.Show("フォルダを読み込めませんでした。" + "\n" + ex.Message, "フォルダ読み込みエラー");
+                        return;
+                    }
+
                     // The list position is reset together with the list, so the next tick cannot
                     // index past the end of the new, shorter list.
                     ListCount = 0;

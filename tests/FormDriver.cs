@@ -7,6 +7,7 @@ namespace Mslideshow
     using System.Drawing.Imaging;
     using System.IO;
     using System.Linq;
+    using System.Runtime.InteropServices;
     using System.Windows.Forms;
     using Xunit;
 
@@ -64,6 +65,40 @@ namespace Mslideshow
                 }
             }
         }
+
+        /// <summary>
+        /// Runs act while the subfolder cannot be read, as for a user without the right to it.
+        /// Root's right to read any folder is dropped on this thread meanwhile.
+        /// </summary>
+        public void Unreadable(string name, Action act)
+        {
+            int[] header = { 0x20080522, 0 };
+            int[] caps = new int[6];
+            Assert.Equal(0, capget(header, caps));
+            int effective = caps[0];
+            caps[0] &= ~6; // CAP_DAC_OVERRIDE and CAP_DAC_READ_SEARCH
+            chmod(InDir(name), 0);
+            Assert.Equal(0, capset(header, caps));
+            try
+            {
+                act();
+            }
+            finally
+            {
+                caps[0] = effective;
+                capset(header, caps);
+                chmod(InDir(name), 0x1ed); // 0755
+            }
+        }
+
+        [DllImport("libc")]
+        private static extern int capget(int[] header, int[] data);
+
+        [DllImport("libc")]
+        private static extern int capset(int[] header, int[] data);
+
+        [DllImport("libc")]
+        private static extern int chmod(string path, int mode);
 
         public string InDir(string name)
         {

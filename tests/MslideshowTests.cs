@@ -29,6 +29,12 @@ namespace Mslideshow
                 d.FileName(d.InDir("other")).Message().Click("MenuFileOpen");
                 Assert.Equal("フォルダ指定エラー", d.Caption);
                 Assert.DoesNotContain(d.InDir("j.png"), d.Round());
+
+                // A subfolder that cannot be read is named in a message, and the list stays.
+                d.Make("locked/k.png");
+                d.Unreadable("locked", () => d.FileName(d.InDir("このフォルダ")).Message().Click("MenuFileOpen"));
+                Assert.Equal("フォルダ読み込みエラー", d.Caption);
+                Assert.DoesNotContain(d.InDir("j.png"), d.Round());
             }
         }
 
