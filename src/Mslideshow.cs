@@ -569,6 +569,10 @@ namespace Mslideshow
                     }
                 }
             }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show("フォルダを読み込めませんでした。" + "\n" + ex.Message, "フォルダ読み込みエラー");
+            }
             catch
             {
                 MessageBox.Show("検索文字指定に誤りがあります。", "検索文字指定エラー");
