@@ -338,12 +338,13 @@ namespace Mslideshow
                 string LoadFile = FileList[ListCount].ToString();
                 // Setting ImageLocation makes the PictureBox load the file by path, so no Image
                 // object is created or disposed here.
-                PicBox[DisplyCount].ImageLocation = LoadFile;
+                PicBox[DisplyCount % NumberOfPanel].ImageLocation = LoadFile;
                 Text = FormName + ":" + LoadFile;
 
                 DisplyCount++;
                 // DisplyCount wraps at the current panel count. With 4 panels it goes 0, 1, 2, 3,
-                // 0, so each new picture replaces the oldest one on screen.
+                // 0, so each new picture replaces the oldest one on screen. A count left from a
+                // larger layout is wrapped above before it picks the panel.
                 DisplyCount = DisplyCount % NumberOfPanel;
 
                 ListCount++;
