@@ -335,7 +335,7 @@ namespace Mslideshow
             // picture, so pausing never touches the timer.
             if (StartStopFlag == true && FileList.Count > 0)
             {
-                string LoadFile = FileList[ListCount].ToString();
+                string LoadFile = FileList[ListCount];
                 // Setting ImageLocation makes the PictureBox load the file by path, so no Image
                 // object is created or disposed here.
                 PicBox[DisplyCount % NumberOfPanel].ImageLocation = LoadFile;
