@@ -281,13 +281,13 @@ namespace Mslideshow
                     // index past the end of the new, shorter list.
                     ListCount = 0;
                     FileList.Clear();
-                    foreach (FileInfo driv in files)
+                    foreach (FileInfo file in files)
                     {
                         // The extension is lowercased, so ".JPG" and ".jpg" both match.
-                        string ext = System.IO.Path.GetExtension(driv.FullName).ToLower();
+                        string ext = System.IO.Path.GetExtension(file.FullName).ToLower();
                         if (ext == ".jpg" || ext == ".jpeg" || ext == ".png" || ext == ".gif" || ext == ".bmp")
                         {
-                            FileList.Add(driv.FullName);
+                            FileList.Add(file.FullName);
                         }
                     }
                 }
@@ -557,14 +557,14 @@ namespace Mslideshow
                     System.IO.FileInfo[] files = di.GetFiles("*.*", System.IO.SearchOption.AllDirectories);
                     ListCount = 0;
                     FileList.Clear();
-                    foreach (FileInfo driv in files)
+                    foreach (FileInfo file in files)
                     {
-                        string ext = System.IO.Path.GetExtension(driv.FullName).ToLower();
+                        string ext = System.IO.Path.GetExtension(file.FullName).ToLower();
                         if (ext == ".jpg" || ext == ".jpeg" || ext == ".png" || ext == ".gif" || ext == ".bmp")
                         {
-                            if (driv.FullName.ToLower().IndexOf(wSerch) >= 0)
+                            if (file.FullName.ToLower().IndexOf(wSerch) >= 0)
                             {
-                                FileList.Add(driv.FullName);
+                                FileList.Add(file.FullName);
                             }
                         }
                     }
