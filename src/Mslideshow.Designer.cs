@@ -56,7 +56,7 @@ namespace Mslideshow
             this.MenyuControl = new System.Windows.Forms.ToolStripMenuItem();
             this.MenyuControlStart = new System.Windows.Forms.ToolStripMenuItem();
             this.MenyuControlPause = new System.Windows.Forms.ToolStripMenuItem();
-            this.MenyuControlStop = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenyuControlRestart = new System.Windows.Forms.ToolStripMenuItem();
             this.MainPanel = new System.Windows.Forms.Panel();
             this.timer1 = new System.Windows.Forms.Timer(this.components);
             this.mslideshowについてToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -338,7 +338,7 @@ namespace Mslideshow
             this.MenyuControl.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.MenyuControlStart,
             this.MenyuControlPause,
-            this.MenyuControlStop});
+            this.MenyuControlRestart});
             this.MenyuControl.Name = "MenyuControl";
             this.MenyuControl.Size = new System.Drawing.Size(57, 20);
             this.MenyuControl.Text = "制御(&c)";
@@ -357,12 +357,12 @@ namespace Mslideshow
             this.MenyuControlPause.Text = "一時停止";
             this.MenyuControlPause.Click += new System.EventHandler(this.MenyuControlPause_Click);
             // 
-            // MenyuControlStop
+            // MenyuControlRestart
             // 
-            this.MenyuControlStop.Name = "MenyuControlStop";
-            this.MenyuControlStop.Size = new System.Drawing.Size(180, 22);
-            this.MenyuControlStop.Text = "リスタート";
-            this.MenyuControlStop.Click += new System.EventHandler(this.MenyuControlStop_Click);
+            this.MenyuControlRestart.Name = "MenyuControlRestart";
+            this.MenyuControlRestart.Size = new System.Drawing.Size(180, 22);
+            this.MenyuControlRestart.Text = "リスタート";
+            this.MenyuControlRestart.Click += new System.EventHandler(this.MenyuControlRestart_Click);
             // 
             // MainPanel
             // 

@@ -38,7 +38,7 @@ namespace Mslideshow
         private System.Windows.Forms.ToolStripMenuItem MenyuControl;
         private System.Windows.Forms.ToolStripMenuItem MenyuControlStart;
         private System.Windows.Forms.ToolStripMenuItem MenyuControlPause;
-        private System.Windows.Forms.ToolStripMenuItem MenyuControlStop;
+        private System.Windows.Forms.ToolStripMenuItem MenyuControlRestart;
         private System.Windows.Forms.Timer timer1;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem2;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem3;
@@ -368,7 +368,7 @@ namespace Mslideshow
         /// Restart resets both positions to the first picture and the first panel, and also sets
         /// the running flag, so it resumes even after a pause.
         /// </summary>
-        private void MenyuControlStop_Click(object sender, System.EventArgs e)
+        private void MenyuControlRestart_Click(object sender, System.EventArgs e)
         {
             StartStopFlag = true;
             ListCount = 0;

@@ -199,7 +199,7 @@ namespace Mslideshow
         public List<string> Round()
         {
             Click("toolStripMenuItem2");
-            Click("MenyuControlStop");
+            Click("MenyuControlRestart");
             List<string> seen = new List<string>();
             for (string p = Next(); p != null && !seen.Contains(p); p = Next())
             {

@@ -56,7 +56,7 @@ namespace Mslideshow
                 Assert.Null(d.Next(2));
 
                 // The first picture comes again, in the first panel.
-                d.Click("MenyuControlStop");
+                d.Click("MenyuControlRestart");
                 Assert.Equal(first, d.Next());
                 Assert.Equal(first, d.Picture(1).ImageLocation);
                 Assert.Null(d.Picture(3).ImageLocation);
